@@ -1,4 +1,4 @@
-// Stand-in for the game, Unity, BepInEx, UnboundLib and ModdingUtils: only what the plugin calls.
+// Stand-in for the game, Unity, BepInEx, Jotunn, UnboundLib and ModdingUtils: what the plugin calls.
 // A bundle is text, one object a line: name|Type|field=value|field=name,name
 using System;
 using System.Collections.Generic;
@@ -67,7 +67,7 @@ namespace UnboundLib.Cards
     public class CustomCard
     {
         public static void RegisterUnityCard(GameObject card, string modInitials, string cardName, bool enabled, Action<CardInfo> callback) =>
-            Console.WriteLine($"{modInitials} {cardName}: {(enabled ? "offered" : "not offered")}");
+            Console.WriteLine($"{modInitials} {cardName}: {(enabled ? "" : "not ")}offered");
     }
 }
 
