@@ -24,6 +24,7 @@ namespace UnityEngine
         public static AssetBundle LoadFromStream(Stream stream)
         {
             AssetBundle bundle = new AssetBundle();
+            Action links = null;
             foreach (string line in new StreamReader(stream).ReadToEnd().Trim().Split('\n'))
             {
                 string[] parts = line.Split('|');
@@ -31,10 +32,11 @@ namespace UnityEngine
                 foreach (string[] field in parts.Skip(2).Select(part => part.Split('=')))
                 {
                     FieldInfo info = component.GetType().GetField(field[0]);
-                    info.SetValue(component, info.FieldType == typeof(string) ? (object)field[1] : field[1].Split(',').Select(name => bundle.objects[name]).ToList());
+                    links += () => info.SetValue(component, info.FieldType == typeof(string) ? (object)field[1] : field[1].Split(',').Select(name => bundle.objects[name]).ToList());
                 }
                 bundle.objects[parts[0]] = new GameObject { components = { component } };
             }
+            links?.Invoke();
             return bundle;
         }
 
